@@ -5,15 +5,15 @@ namespace DZ_Transport
     class Car :  Vehicle
     {
          float capacity;
-         string typeOfBasket;// Седан, кросовер, купэ
+         string typeOfBody;// Седан, кросовер, купэ
          string typeOfDrive;// передний ,задний, полный
         
         public Car(string marka, string model, int prise, int speed, int year, int massa, int numberOfPassengers, 
-            float latitude, float longitude, float capacity, string typeOfBasket, string typeOfDrive):
+            float latitude, float longitude, float capacity, string typeOfBody, string typeOfDrive):
             base(marka, model, prise, speed, year, massa, numberOfPassengers, latitude, longitude)
         {
             Capacity = capacity;
-            TypeOfBasket = typeOfBasket;
+            TypeOfBody = typeOfBody;
             TypeOfDrive = typeOfDrive;
         }
         public float Capacity
@@ -24,12 +24,12 @@ namespace DZ_Transport
                 capacity = value;
             }
         }
-        public string TypeOfBasket
+        public string TypeOfBody
         {
-            get { return  typeOfBasket; }
+            get { return  typeOfBody; }
             set
             {
-                typeOfBasket = value;
+                typeOfBody = value;
             }
         }
         public string TypeOfDrive
@@ -44,7 +44,7 @@ namespace DZ_Transport
         {
             base.Print();
             Console.WriteLine("Объем двигателя:{0}" , capacity);
-            Console.WriteLine("Тип кузова:{0}", typeOfBasket);
+            Console.WriteLine("Тип кузова:{0}", typeOfBody);
             Console.WriteLine("Тип привода:{0}", typeOfDrive);
         }
 
